@@ -49,6 +49,176 @@ namespace ASP
             return label;
         }
 
+        private static FTWebLiteral BuildCaption(string id, string text) => new FTWebLiteral { ID = id, Text = text };
+
+        private static HtmlTableCell BuildCell(string id, string cssClass)
+        {
+            HtmlTableCell td = new HtmlTableCell();
+            ((IAttributeAccessor)td).SetAttribute("class", cssClass);
+            td.ID = id;
+            return td;
+        }
+
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            __BuildControlTree(this);
+        }
+
+        private HtmlGenericControl __BuildControlocDiv() => ocDiv = BuildValueDiv("ocDiv", "subscriber ocResponse", "\n");
+        private Label __BuildControllblErrorTxt() => lblErrorTxt = new Label { ID = "lblErrorTxt", CssClass = "tcR" };
+
+        private HtmlGenericControl __BuildControldvB5()
+        {
+            dvB5 = new HtmlGenericControl("div");
+            dvB5.ID = "dvB5";
+            ((IAttributeAccessor)dvB5).SetAttribute("style", "display: none");
+            lblLastUTime = new FTWebLabel { ID = "lblLastUTime" };
+            ((IParserAccessor)dvB5).AddParsedSubObject(lblLastUTime);
+            return dvB5;
+        }
+
+        private FTWebLiteral __BuildControlB5() => B5 = BuildCaption("B5", "Best Five");
+
+        private ImageButton __BuildControlimgClose()
+        {
+            imgClose = new ImageButton { CssClass = "mwButtons flRt", ImageUrl = "", ID = "imgClose" };
+            imgClose.OnClientClick = "javascript:return CloseBestFive();";
+            return imgClose;
+        }
+
+        private HtmlTableCell __BuildControltdSymbol() => tdSymbol = BuildCell("tdSymbol", "txtbig");
+        private HtmlTableCell __BuildControlimgLookUpB5() => imgLookUpB5 = BuildCell("imgLookUpB5", "changeScripbg");
+
+        private FTWebButton __BuildControlbtnRefresh()
+        {
+            btnRefresh = new FTWebButton { ID = "btnRefresh", Enabled = false, CssClass = "btnRef", Text = "" };
+            btnRefresh.OnClientClick = "JavaScript:RefreshBestFive();";
+            return btnRefresh;
+        }
+
+        private HtmlTableCell __BuildControlPlaceBuyOrder()
+        {
+            PlaceBuyOrder = BuildCell("PlaceBuyOrder", "W150 b5Buy pA2 txtbd");
+            PlaceBuyOrder.ColSpan = 3;
+            FTWebLiteral1 = BuildCaption("FTWebLiteral1", "Buy");
+            ((IParserAccessor)FTWebLiteral1).AddParsedSubObject(new LiteralControl(" <img src=\"../images/buybtn.gif\" width=\"62\" height=\"20\"  onclick=\"JavaScript:PlaceBuySellOrder(1);\" title=\"Click here to Place Buy Order\" class=\"cptr\"/>"));
+            ((IParserAccessor)PlaceBuyOrder).AddParsedSubObject(FTWebLiteral1);
+            return PlaceBuyOrder;
+        }
+
+        private HtmlTableCell __BuildControlPlaceSellOrder()
+        {
+            PlaceSellOrder = BuildCell("PlaceSellOrder", "W150 b5Sell pA2 mR2 txtbd");
+            PlaceSellOrder.ColSpan = 3;
+            FTWebLiteral2 = BuildCaption("FTWebLiteral2", "Sell");
+            ((IParserAccessor)FTWebLiteral2).AddParsedSubObject(new LiteralControl("<img src=\"../images/sellbtn.gif\" width=\"62\" height=\"20\"  onclick=\"JavaScript:PlaceBuySellOrder(-1);\" title=\"Click here to Place Sell Order\" class=\"cptr\"/>"));
+            ((IParserAccessor)PlaceSellOrder).AddParsedSubObject(FTWebLiteral2);
+            return PlaceSellOrder;
+        }
+
+        private FTWebLiteral __BuildControlFTWebLiteral3() => FTWebLiteral3 = BuildCaption("FTWebLiteral3", "Scrip Name: ");
+        private HtmlGenericControl __BuildControltdScripName() => tdScripName = BuildValueDiv("tdScripName", "flLt", "\n");
+        private HtmlGenericControl __BuildControltdBUYQTY1() => tdBUYQTY1 = BuildValueDiv("tdBUYQTY1", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYQTY2() => tdBUYQTY2 = BuildValueDiv("tdBUYQTY2", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYQTY3() => tdBUYQTY3 = BuildValueDiv("tdBUYQTY3", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYQTY4() => tdBUYQTY4 = BuildValueDiv("tdBUYQTY4", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYQTY5() => tdBUYQTY5 = BuildValueDiv("tdBUYQTY5", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYPRC1() => tdBUYPRC1 = BuildValueDiv("tdBUYPRC1", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYPRC2() => tdBUYPRC2 = BuildValueDiv("tdBUYPRC2", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYPRC3() => tdBUYPRC3 = BuildValueDiv("tdBUYPRC3", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYPRC4() => tdBUYPRC4 = BuildValueDiv("tdBUYPRC4", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControltdBUYPRC5() => tdBUYPRC5 = BuildValueDiv("tdBUYPRC5", "oeBuy", " &nbsp;");
+        private HtmlGenericControl __BuildControldivBYield() => divBYield = BuildValueDiv("divBYield", "oeBuy", "0.00");
+        private HtmlGenericControl __BuildControldivSYield() => divSYield = BuildValueDiv("divSYield", "oeSell", "0.00");
+        private HtmlGenericControl __BuildControltdSELPRC1() => tdSELPRC1 = BuildValueDiv("tdSELPRC1", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELPRC2() => tdSELPRC2 = BuildValueDiv("tdSELPRC2", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELPRC3() => tdSELPRC3 = BuildValueDiv("tdSELPRC3", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELPRC4() => tdSELPRC4 = BuildValueDiv("tdSELPRC4", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELPRC5() => tdSELPRC5 = BuildValueDiv("tdSELPRC5", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELQTY1() => tdSELQTY1 = BuildValueDiv("tdSELQTY1", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELQTY2() => tdSELQTY2 = BuildValueDiv("tdSELQTY2", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELQTY3() => tdSELQTY3 = BuildValueDiv("tdSELQTY3", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELQTY4() => tdSELQTY4 = BuildValueDiv("tdSELQTY4", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdSELQTY5() => tdSELQTY5 = BuildValueDiv("tdSELQTY5", "oeSell", " &nbsp;");
+        private HtmlGenericControl __BuildControltdTBQ() => tdTBQ = BuildValueDiv("tdTBQ", "oeBuy", " &nbsp;");
+        private FTWebLiteral __BuildControlFTWebLiteral18() => FTWebLiteral18 = BuildCaption("FTWebLiteral18", "Total Buy Qty");
+        private FTWebLiteral __BuildControlFTWebLiteral19() => FTWebLiteral19 = BuildCaption("FTWebLiteral19", "Total Sell Qty");
+        private HtmlGenericControl __BuildControltdTSQ() => tdTSQ = BuildValueDiv("tdTSQ", "oeSell", " &nbsp;");
+        private FTWebLiteral __BuildControlFTWebLiteral16() => FTWebLiteral16 = BuildCaption("FTWebLiteral16", "LTP");
+        private FTWebLiteral __BuildControlFTWebLiteral9() => FTWebLiteral9 = BuildCaption("FTWebLiteral9", "Open");
+        private FTWebLiteral __BuildControlFTWebLiteral10() => FTWebLiteral10 = BuildCaption("FTWebLiteral10", "High");
+        private FTWebLiteral __BuildControlFTWebLiteral17() => FTWebLiteral17 = BuildCaption("FTWebLiteral17", "% Chg");
+        private HtmlGenericControl __BuildControlDiv1() => Div1 = BuildValueDiv("Div1", "pA2p bor2  bc7", "52W H");
+        private FTWebLiteral __BuildControlFTWebLiteral23() => FTWebLiteral23 = BuildCaption("FTWebLiteral23", "LTT");
+        private HtmlGenericControl __BuildControltdLTP() => tdLTP = BuildValueDiv("tdLTP", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdOP() => tdOP = BuildValueDiv("tdOP", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdHP() => tdHP = BuildValueDiv("tdHP", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdPercentageChange() => tdPercentageChange = BuildValueDiv("tdPercentageChange", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdTxtFiftyTwoHigh() => tdTxtFiftyTwoHigh = BuildValueDiv("tdTxtFiftyTwoHigh", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLTT() => tdLTT = BuildValueDiv("tdLTT", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLTPY() => tdLTPY = BuildValueDiv("tdLTPY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdOPY() => tdOPY = BuildValueDiv("tdOPY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdHPY() => tdHPY = BuildValueDiv("tdHPY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdPercentageChangeY() => tdPercentageChangeY = BuildValueDiv("tdPercentageChangeY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdTxtFiftyTwoHighY() => tdTxtFiftyTwoHighY = BuildValueDiv("tdTxtFiftyTwoHighY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLTTY() => tdLTTY = BuildValueDiv("tdLTTY", "pA2p bor2  bc7", "0.00");
+        private FTWebLiteral __BuildControlFTWebLiteral14() => FTWebLiteral14 = BuildCaption("FTWebLiteral14", "LTQ");
+        private FTWebLiteral __BuildControlFTWebLiteral11() => FTWebLiteral11 = BuildCaption("FTWebLiteral11", "Close");
+        private FTWebLiteral __BuildControlFTWebLiteral12() => FTWebLiteral12 = BuildCaption("FTWebLiteral12", "Low");
+        private FTWebLiteral __BuildControlFTWebLiteral21() => FTWebLiteral21 = BuildCaption("FTWebLiteral21", "ATP");
+        private HtmlGenericControl __BuildControlDiv2() => Div2 = BuildValueDiv("Div2", "pA2p bor2  bc7", "52W L");
+        private FTWebLiteral __BuildControlFTWebLiteral24() => FTWebLiteral24 = BuildCaption("FTWebLiteral24", "LUT");
+        private HtmlGenericControl __BuildControltdLblFiftyTwoLow() => tdLblFiftyTwoLow = BuildValueDiv("tdLblFiftyTwoLow", "pA2p bor2  bc7", "");
+        private HtmlGenericControl __BuildControltrOI() => trOI = BuildValueDiv("trOI", "pA2p bor2  bc7", "OI");
+        private HtmlGenericControl __BuildControltdLTQ() => tdLTQ = BuildValueDiv("tdLTQ", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdCP() => tdCP = BuildValueDiv("tdCP", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLP() => tdLP = BuildValueDiv("tdLP", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdATP() => tdATP = BuildValueDiv("tdATP", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdTxtFiftyTwoLow() => tdTxtFiftyTwoLow = BuildValueDiv("tdTxtFiftyTwoLow", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLUT() => tdLUT = BuildValueDiv("tdLUT", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdOI() => tdOI = BuildValueDiv("tdOI", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLTQY() => tdLTQY = BuildValueDiv("tdLTQY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdCPY() => tdCPY = BuildValueDiv("tdCPY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLPY() => tdLPY = BuildValueDiv("tdLPY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdATPY() => tdATPY = BuildValueDiv("tdATPY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdTxtFiftyTwoLowY() => tdTxtFiftyTwoLowY = BuildValueDiv("tdTxtFiftyTwoLowY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdLUTY() => tdLUTY = BuildValueDiv("tdLUTY", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdOIY() => tdOIY = BuildValueDiv("tdOIY", "pA2p bor2  bc7", "0.00");
+        private FTWebLiteral __BuildControlFTWebLiteral20() => FTWebLiteral20 = BuildCaption("FTWebLiteral20", "Volume");
+        private HtmlGenericControl __BuildControlDiv3() => Div3 = BuildValueDiv("Div3", "pA2p bor2  bc7", "DPR");
+        private HtmlGenericControl __BuildControlDiv5() => Div5 = BuildValueDiv("Div5", "pA2p bor2  bc7", "Net Chg");
+        private HtmlGenericControl __BuildControltdVL() => tdVL = BuildValueDiv("tdVL", "pA2p bor2  bc7", "0.00");
+        private HtmlGenericControl __BuildControltdDPR() => tdDPR = BuildValueDiv("tdDPR", "pA2p bor2  bc7", "0.00-0.00");
+        private HtmlGenericControl __BuildControltdNetChg() => tdNetChg = BuildValueDiv("tdNetChg", "pA2p bor2  bc7", "0.00");
+
+        /// <summary>
+        /// The markup written before each child, by the child's index, and after the last one.
+        /// </summary>
+        private static readonly string[] MarkupBeforeChild =
+        {
+            "", "\n", "\n", "\n<div>\n", "\n", "\n</div>\n<table>\n<tr>\n", "\n", "\n<td>",
+            "</td>\n</tr>\n<tr>\n", "\n", "\n</tr>\n</table>\n<div>\n", "\n", "\n</div>\n<div>\n", "\n",
+            "\n", "\n", "\n", "\n</div>\n<div>\n", "\n", "\n", "\n", "\n", "\n</div>\n<div>\n", "\n",
+            "\n</div>\n<div>\n", "\n", "\n", "\n", "\n", "\n</div>\n<div>\n", "\n", "\n", "\n", "\n",
+            "\n</div>\n<div>\n", "\n", "\n", "\n", "\n</div>\n<div>\n", "\n", "\n", "\n", "\n", "\n",
+            "\n</div>\n<div>\n", "\n", "\n", "\n", "\n", "\n", "\n</div>\n<div>\n", "\n", "\n", "\n", "\n",
+            "\n", "\n</div>\n<div>\n", "\n", "\n", "\n", "\n", "\n", "\n", "\n", "\n</div>\n<div>\n", "\n",
+            "\n", "\n", "\n", "\n", "\n", "\n</div>\n<div>\n", "\n", "\n", "\n", "\n", "\n", "\n",
+            "\n</div>\n<div>\n", "\n", "\n", "\n</div>\n<div>\n", "\n", "\n", "\n</div>\n<div>\n", "\n",
+            "\n", "\n</div>\n", "\n", "\n", "\n", "\n", "\n"
+        };
+
+        private void __Render__control1(HtmlTextWriter __w, Control parameterContainer)
+        {
+            for (int i = 0; i < parameterContainer.Controls.Count; i++)
+            {
+                __w.Write(MarkupBeforeChild[i]);
+                parameterContainer.Controls[i].RenderControl(__w);
+            }
+            __w.Write(MarkupBeforeChild[parameterContainer.Controls.Count]);
+        }
+
         private HtmlGenericControl __BuildControltdVLY()
         {
             // Starts at "0.00" so the cell shows a number before any quote arrives.
