@@ -270,11 +270,10 @@ namespace ASP
         /// </summary>
         private HtmlGenericControl __BuildControltdTER()
         {
-            HtmlGenericControl div = new HtmlGenericControl("div");
-            tdTER = div;
-            div.ID = "tdTER";
-            ((IAttributeAccessor)div).SetAttribute("Style", "display: none;");
-            return div;
+            tdTER = new HtmlGenericControl("div");
+            tdTER.ID = "tdTER";
+            ((IAttributeAccessor)tdTER).SetAttribute("Style", "display: none;");
+            return tdTER;
         }
 
         /// <summary>
